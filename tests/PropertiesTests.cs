@@ -8,7 +8,7 @@ using Xunit;
 namespace shop.Tests {
     public class PropertiesTests {
         [Fact]
-        public void EveryImageLoadsInNeutralAndUnlocalizedCulture() {
+        public void EveryImageLoadsWithNoCultureSetAndWithOneThatFallsBack() {
             var images = typeof(Resources).GetProperties(BindingFlags.Static | BindingFlags.NonPublic)
                 .Where(p => p.PropertyType == typeof(Bitmap)).ToList();
             Assert.Equal(52, images.Count);
